@@ -176,8 +176,7 @@ namespace LuaInterface
 						throw ToLua.ArgError(lua, pos, typeof(T).FullName);
 					object v = want == LuaType.Boolean ? lua.ToBoolean(-1) : want == LuaType.String ? lua.ToString(-1, false)
 						: lua.IsInteger(-1) ? (object)lua.ToInteger(-1) : lua.ToNumber(-1);
-					// A ulong keeps all 64 bits of a Lua integer.
-					field.SetValue(o, v is long n && t == typeof(ulong) ? (ulong)n : Convert.ChangeType(v, t));
+					field.SetValue(o, Convert.ChangeType(v, t));
 				}
 				lua.Pop(1);
 			}
