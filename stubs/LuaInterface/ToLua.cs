@@ -97,7 +97,7 @@ namespace LuaInterface
 			lua.Remove(-2);
 		}
 
-		/// <summary>Pushes a struct as a Lua table of its public fields.</summary>
+		/// <summary>Pushes a struct as a Lua table of its public fields, which are numbers.</summary>
 		public static void PushValue<T>(IntPtr L, T value) where T : struct
 		{
 			Lua lua = Lua.FromIntPtr(L);
@@ -105,11 +105,7 @@ namespace LuaInterface
 			foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
 			{
 				object v = field.GetValue(value);
-				if (v is bool b)
-					lua.PushBoolean(b);
-				else if (v is string s)
-					lua.PushString(s);
-				else if (v is float || v is double)
+				if (v is float || v is double)
 					lua.PushNumber(Convert.ToDouble(v));
 				else
 					lua.PushInteger(v is ulong u ? (long)u : Convert.ToInt64(v));
@@ -157,7 +153,7 @@ namespace LuaInterface
 
 	public static class StackTraits<T> where T : struct
 	{
-		/// <summary>Reads a struct from a Lua table of its public fields; nil reads as the default struct.</summary>
+		/// <summary>Reads a struct from a Lua table of its public number fields; nil reads as the default struct.</summary>
 		public static T Check(IntPtr L, int pos)
 		{
 			Lua lua = Lua.FromIntPtr(L);
@@ -167,16 +163,12 @@ namespace LuaInterface
 			ToLua.CheckType(L, pos, LuaType.Table, typeof(T).FullName);
 			foreach (FieldInfo field in typeof(T).GetFields(BindingFlags.Public | BindingFlags.Instance))
 			{
-				Type t = field.FieldType;
-				LuaType want = t == typeof(bool) ? LuaType.Boolean : t == typeof(string) ? LuaType.String : LuaType.Number;
 				LuaType type = lua.GetField(pos, field.Name);
 				if (type != LuaType.Nil)
 				{
-					if (type != want)
+					if (type != LuaType.Number)
 						throw ToLua.ArgError(lua, pos, typeof(T).FullName);
-					object v = want == LuaType.Boolean ? lua.ToBoolean(-1) : want == LuaType.String ? lua.ToString(-1, false)
-						: lua.IsInteger(-1) ? (object)lua.ToInteger(-1) : lua.ToNumber(-1);
-					field.SetValue(o, Convert.ChangeType(v, t));
+					field.SetValue(o, Convert.ChangeType(lua.IsInteger(-1) ? lua.ToInteger(-1) : (object)lua.ToNumber(-1), field.FieldType));
 				}
 				lua.Pop(1);
 			}
