@@ -224,11 +224,12 @@ assert(len == 0 and frame.width == 5)
 local p, n, w, h = YouMe.YouMeVoiceAPI.youme_getVideoFrame('me', 1, 1, 1)
 assert(type(p) == 'userdata' and n == 0 and w == 0 and h == 0)
 api:SetExternalInputMode(true)
-local timestamp = (1 << 53) + 1
+local timestamp = (1 << 63) | (1 << 53) | 1
 assert(api:InputVideoFrame('abcdef', 6, 2, 2, 0, 0, 0, timestamp) == OK)
 len, frame = api:GetVideoFrame('me', nil)
 assert(len == 6 and frame.len == 6 and frame.width == 2 and frame.height == 2)
 assert(math.type(frame.timestamp) == 'integer' and frame.timestamp == timestamp, frame.timestamp)
+assert(api:GetVideoFrame('me', frame) == 6)
 assert(api:GetVideoFrame('other', nil) == 0)
 p, n, w, h = YouMe.YouMeVoiceAPI.youme_getVideoFrame('me', 0, 0, 0)
 assert(p ~= YouMe.YouMeVoiceAPI.youme_getVideoFrame('other', 0, 0, 0) and n == 6 and w == 2 and h == 2)

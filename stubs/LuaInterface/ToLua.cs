@@ -168,7 +168,9 @@ namespace LuaInterface
 				{
 					if (type != LuaType.Number)
 						throw ToLua.ArgError(lua, pos, typeof(T).FullName);
-					field.SetValue(o, Convert.ChangeType(lua.IsInteger(-1) ? lua.ToInteger(-1) : (object)lua.ToNumber(-1), field.FieldType));
+					object v = lua.IsInteger(-1) ? lua.ToInteger(-1) : (object)lua.ToNumber(-1);
+					// A ulong crosses as a Lua integer holding its 64 bits, as PushValue and tolua_checkuint64 take it.
+					field.SetValue(o, v is long l && field.FieldType == typeof(ulong) ? (ulong)l : Convert.ChangeType(v, field.FieldType));
 				}
 				lua.Pop(1);
 			}
